@@ -33,8 +33,14 @@ namespace MobileClient_v2
   {
     DateTime NowTime = System.DateTime.Now;
  
-    string strLogFile = string.Empty;
-			
+    string strLogFile = "BCMSpot.log";
+    string[] values = { HWaddress, NowTime.ToShortDateString(), NowTime.ToLongTimeString(), UiD.Text, (CurrentAssignment.Count + 1).ToString() };
+
+    Assignment tag = new Assignment();
+    tag.AddCompletedAssignment(values[0], values[1], values[2], values[3], values[4]);
+    CurrentAssignment.Add(tag);
+    CompletedAssignments.Add(tag);
+    System.IO.File.AppendAllText(strLogFile, string.Join(",", values) + Environment.NewLine);
   }
 
   private void turn_on_bluetooth()
