@@ -130,7 +130,11 @@ namespace MobileClient_v2
   }
   private void CurrentAssign_Click(object sender, EventArgs e)
   {
-    ListAssign.Items.Add("Item " + 1.ToString());
+    ListAssign.Items.Clear();
+    ListAssign.BeginUpdate();
+    //the assignment ID is its running number
+    for (int i = 1; i <= CurrentAssignment.Count; i++)
+      ListAssign.Items.Add("Item " + i.ToString());
     ListAssign.EndUpdate();
   }
   private void CompletedAssign_Click(object sender, EventArgs e)

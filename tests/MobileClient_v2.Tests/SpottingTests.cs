@@ -116,5 +116,28 @@ namespace MobileClient_v2.Tests
         Assert.Empty(log());
       }
     }
+
+    [Fact]
+    public void Update_lists_each_assignment_once()
+    {
+      using (Spotting window = show("00:11:22:33:44:55 BCMSpot"))
+      {
+        ListBox list = find<ListBox>(window, "ListAssign");
+        find<TabControl>(window, "AssignmentTab").SelectedIndex = 1;
+        click(window, "CurrentAssign");
+        Assert.Empty(list.Items);
+
+        find<TabControl>(window, "AssignmentTab").SelectedIndex = 0;
+        find<TextBox>(window, "UiD").Text = "u7";
+        click(window, "tagButton");
+        click(window, "tagButton");
+        Assert.Equal(new[] { "1", "2" }, log().Select(line => line.Split(',')[4]));
+
+        find<TabControl>(window, "AssignmentTab").SelectedIndex = 1;
+        click(window, "CurrentAssign");
+        click(window, "CurrentAssign");
+        Assert.Equal(new[] { "Item 1", "Item 2" }, list.Items.Cast<string>());
+      }
+    }
   }
 }
