@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using InTheHand.Net.Bluetooth;
-using MobileClient_v2;
 using Xunit;
 
 namespace MobileClient_v2.Tests
