@@ -122,17 +122,18 @@ namespace MobileClient_v2.Tests
       using (Spotting window = show("00:11:22:33:44:55 BCMSpot"))
       {
         ListBox list = find<ListBox>(window, "ListAssign");
-        find<TabControl>(window, "AssignmentTab").SelectedIndex = 1;
+        TabControl tabs = find<TabControl>(window, "AssignmentTab");
+        tabs.SelectedIndex = 1;
         click(window, "CurrentAssign");
         Assert.Empty(list.Items);
 
-        find<TabControl>(window, "AssignmentTab").SelectedIndex = 0;
+        tabs.SelectedIndex = 0;
         find<TextBox>(window, "UiD").Text = "u7";
         click(window, "tagButton");
         click(window, "tagButton");
         Assert.Equal(new[] { "1", "2" }, log().Select(line => line.Split(',')[4]));
 
-        find<TabControl>(window, "AssignmentTab").SelectedIndex = 1;
+        tabs.SelectedIndex = 1;
         click(window, "CurrentAssign");
         click(window, "CurrentAssign");
         Assert.Equal(new[] { "Item 1", "Item 2" }, list.Items.Cast<string>());
